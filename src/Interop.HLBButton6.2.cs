@@ -35,6 +35,14 @@ namespace HLBButton6
         ColorTransparent = 2,
     }
 
+    /// <summary>
+    /// Appearance takes this type, but the files give none of its members or its Guid, so it is
+    /// left without them.
+    /// </summary>
+    public enum HBAppearenceConstants
+    {
+    }
+
     [Guid("B7CE57CB-444E-404D-9D75-1BEBD6904F73")]
     public enum HBGradateSensConstant
     {
@@ -101,6 +109,39 @@ namespace HLBButton6
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ShowAboutBox();
+        // Events of __HLBBttn_Event, dispatched by the runtime as the members above are.
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_ClickEventHandler Click;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_MouseMoveEventHandler MouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_MouseUpEventHandler MouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_DropDownClickEventHandler DropDownClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_MouseEnterEventHandler MouseEnter;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_MouseLeaveEventHandler MouseLeave;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLEDragDropEventHandler OLEDragDrop;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLEDragOverEventHandler OLEDragOver;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLESetDataEventHandler OLESetData;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLEStartDragEventHandler OLEStartDrag;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __HLBBttn_OLECompleteDragEventHandler OLECompleteDrag;
     }
 
     /// <summary>

@@ -1,0 +1,92 @@
+using System.Runtime.InteropServices;
+using VBRUN;
+namespace HLBButton6
+{
+	// The control's event source interface, as HLBBttnClass's ComSourceInterfaces names it.
+	// The files give neither its Guid nor its DispIds, so none is invented: it is no ComImport, and
+	// its IID is the one that the runtime gives typeof(__HLBBttn).GUID.
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+	public interface __HLBBttn
+	{
+		void Click();
+		void KeyDown(ref short a, ref short b);
+		void KeyPress(ref short a);
+		void KeyUp(ref short a, ref short b);
+		void MouseDown(ref short a, ref short b, ref float c, ref float d);
+		void MouseMove(ref short a, ref short b, ref float c, ref float d);
+		void MouseUp(ref short a, ref short b, ref float c, ref float d);
+		void DropDownClick();
+		void MouseEnter();
+		void MouseLeave();
+		void OLEDragDrop(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f);
+		void OLEDragOver(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g);
+		void OLEGiveFeedback(ref int a, ref bool b);
+		void OLESetData(ref DataObject a, ref short b);
+		void OLEStartDrag(ref DataObject a, ref int b);
+		void OLECompleteDrag(ref int a);
+	}
+
+	// One delegate per event of __HLBBttn, with the signature that __HLBBttn_SinkHelper calls it with.
+	[ComVisible(false)]
+	public delegate void __HLBBttn_ClickEventHandler();
+	[ComVisible(false)]
+	public delegate void __HLBBttn_KeyDownEventHandler(ref short a, ref short b);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_KeyPressEventHandler(ref short a);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_KeyUpEventHandler(ref short a, ref short b);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_MouseDownEventHandler(ref short a, ref short b, ref float c, ref float d);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_MouseMoveEventHandler(ref short a, ref short b, ref float c, ref float d);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_MouseUpEventHandler(ref short a, ref short b, ref float c, ref float d);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_DropDownClickEventHandler();
+	[ComVisible(false)]
+	public delegate void __HLBBttn_MouseEnterEventHandler();
+	[ComVisible(false)]
+	public delegate void __HLBBttn_MouseLeaveEventHandler();
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLEDragDropEventHandler(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLEDragOverEventHandler(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLEGiveFeedbackEventHandler(ref int a, ref bool b);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLESetDataEventHandler(ref DataObject a, ref short b);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLEStartDragEventHandler(ref DataObject a, ref int b);
+	[ComVisible(false)]
+	public delegate void __HLBBttn_OLECompleteDragEventHandler(ref int a);
+
+	// The events of __HLBBttn as .NET events, one per delegate, named as the sink's methods.
+	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface __HLBBttn_Event
+	{
+		event __HLBBttn_ClickEventHandler Click;
+		event __HLBBttn_KeyDownEventHandler KeyDown;
+		event __HLBBttn_KeyPressEventHandler KeyPress;
+		event __HLBBttn_KeyUpEventHandler KeyUp;
+		event __HLBBttn_MouseDownEventHandler MouseDown;
+		event __HLBBttn_MouseMoveEventHandler MouseMove;
+		event __HLBBttn_MouseUpEventHandler MouseUp;
+		event __HLBBttn_DropDownClickEventHandler DropDownClick;
+		event __HLBBttn_MouseEnterEventHandler MouseEnter;
+		event __HLBBttn_MouseLeaveEventHandler MouseLeave;
+		event __HLBBttn_OLEDragDropEventHandler OLEDragDrop;
+		event __HLBBttn_OLEDragOverEventHandler OLEDragOver;
+		event __HLBBttn_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		event __HLBBttn_OLESetDataEventHandler OLESetData;
+		event __HLBBttn_OLEStartDragEventHandler OLEStartDrag;
+		event __HLBBttn_OLECompleteDragEventHandler OLECompleteDrag;
+	}
+
+	// The coclass interface: `new IHlbButton()` creates HLBBttnClass. As a coclass interface it
+	// carries the Guid of the default interface, IHlbButtonBase.
+	[ComImport, Guid("FFBABC9D-39A2-11D4-B178-20865CC10000"), CoClass(typeof(HLBBttnClass))]
+	public interface IHlbButton : IHlbButtonBase, __HLBBttn_Event
+	{
+	}
+}
