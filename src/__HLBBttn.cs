@@ -61,7 +61,9 @@ namespace HLBButton6
 	[ComVisible(false)]
 	public delegate void __HLBBttn_OLECompleteDragEventHandler(ref int a);
 
-	// The events of __HLBBttn as .NET events, one per delegate, named as the sink's methods.
+	// The events of __HLBBttn as .NET events, one per delegate, named as the sink's methods. The
+	// runtime hands every += and -= on the control to the provider that ComEventInterface names.
+	[ComEventInterface(typeof(__HLBBttn), typeof(__HLBBttn_EventProvider))]
 	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __HLBBttn_Event
 	{
