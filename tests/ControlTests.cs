@@ -19,6 +19,9 @@ public class ControlTests
 		var source = (ComSourceInterfacesAttribute)Attribute.GetCustomAttribute(typeof(HLBBttnClass), typeof(ComSourceInterfacesAttribute));
 		Type named = typeof(HLBBttnClass).Assembly.GetType(source.Value.Split('\0')[0], true);
 		Assert.Contains(named, typeof(__HLBBttn_SinkHelper).GetInterfaces());
+		var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(__HLBBttn_Event), typeof(ComEventInterfaceAttribute));
+		Assert.Equal(named, events.SourceInterface);
+		Assert.Contains(typeof(__HLBBttn_Event), events.EventProvider.GetInterfaces());
 	}
 
 	[Fact]
