@@ -12,6 +12,7 @@ namespace HLBButton6
     /// on it, so a DispId must match the control's type library exactly, while member order here
     /// carries no meaning.
     /// </summary>
+    [InterfaceType(((short)(2)))]
     [TypeLibType(((short)(16)))]
     [Guid("E137EE20-48C9-44B1-9862-4574EB9BC67E")]
     [ComImport()]

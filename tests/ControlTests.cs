@@ -42,6 +42,9 @@ public class ControlTests
 		Assert.Equal(HBCaptionAlignConstants.AlignPicture, v1.CaptionAlign);
 		Assert.Equal(MousePointerConstants.vbHourglass, v1.MousePointer);
 		Assert.Same(font, v1.Font);
+		// On Windows v1's calls go by DispId only when it is declared dispatch-only.
+		var kind = (InterfaceTypeAttribute)Attribute.GetCustomAttribute(typeof(HLBBttn___v1), typeof(InterfaceTypeAttribute));
+		Assert.Equal(ComInterfaceType.InterfaceIsIDispatch, kind?.Value);
 	}
 
 	[Fact]
