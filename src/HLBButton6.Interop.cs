@@ -12,8 +12,8 @@ namespace HLBButton6
     /// on it, so a DispId must match the control's type library exactly, while member order here
     /// carries no meaning.
     /// </summary>
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(16)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("E137EE20-48C9-44B1-9862-4574EB9BC67E")]
     [ComImport()]
     public interface HLBBttn___v1
@@ -321,19 +321,19 @@ namespace HLBButton6
         }
         
         /// <summary>
-        /// TypeLibFunc 512 marks Caption as the control's bindable default display member, and the
+        /// FUiDefault marks Caption as the member a user interface shows by default, and the
         /// BStr marshalling means a .NET null crosses as a null BSTR.
         /// </summary>
         [DispId(-518)]
         string Caption
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(512)))]
+            [TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
             [DispId(-518)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(512)))]
+            [TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
             [DispId(-518)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -579,7 +579,7 @@ namespace HLBButton6
     /// Second view of the same control that exposes only the methods, not the properties. Its
     /// DispIds must stay equal to those in HLBBttn___v1 so both interfaces reach the same members.
     /// </summary>
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("FFBABC9D-39A2-11D4-B178-20865CC10000")]
     [ComImport()]
     public interface IHlbButtonBase
