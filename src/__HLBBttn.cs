@@ -10,38 +10,38 @@ namespace HLBButton6
 	public interface __HLBBttn
 	{
 		void Click();
-		void KeyDown(ref short a, ref short b);
-		void KeyPress(ref short a);
-		void KeyUp(ref short a, ref short b);
-		void MouseDown(ref short a, ref short b, ref float c, ref float d);
-		void MouseMove(ref short a, ref short b, ref float c, ref float d);
-		void MouseUp(ref short a, ref short b, ref float c, ref float d);
+		void KeyDown(ref short keyCode, ref short shift);
+		void KeyPress(ref short keyAscii);
+		void KeyUp(ref short keyCode, ref short shift);
+		void MouseDown(ref short button, ref short shift, ref float x, ref float y);
+		void MouseMove(ref short button, ref short shift, ref float x, ref float y);
+		void MouseUp(ref short button, ref short shift, ref float x, ref float y);
 		void DropDownClick();
 		void MouseEnter();
 		void MouseLeave();
-		void OLEDragDrop(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f);
-		void OLEDragOver(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g);
-		void OLEGiveFeedback(ref int a, ref bool b);
-		void OLESetData(ref DataObject a, ref short b);
-		void OLEStartDrag(ref DataObject a, ref int b);
-		void OLECompleteDrag(ref int a);
+		void OLEDragDrop(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y);
+		void OLEDragOver(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state);
+		void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
+		void OLESetData(ref DataObject data, ref short dataFormat);
+		void OLEStartDrag(ref DataObject data, ref int allowedEffects);
+		void OLECompleteDrag(ref int effect);
 	}
 
 	// One delegate per event of __HLBBttn, with the signature that __HLBBttn_SinkHelper calls it with.
 	[ComVisible(false)]
 	public delegate void __HLBBttn_ClickEventHandler();
 	[ComVisible(false)]
-	public delegate void __HLBBttn_KeyDownEventHandler(ref short a, ref short b);
+	public delegate void __HLBBttn_KeyDownEventHandler(ref short keyCode, ref short shift);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_KeyPressEventHandler(ref short a);
+	public delegate void __HLBBttn_KeyPressEventHandler(ref short keyAscii);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_KeyUpEventHandler(ref short a, ref short b);
+	public delegate void __HLBBttn_KeyUpEventHandler(ref short keyCode, ref short shift);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_MouseDownEventHandler(ref short a, ref short b, ref float c, ref float d);
+	public delegate void __HLBBttn_MouseDownEventHandler(ref short button, ref short shift, ref float x, ref float y);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_MouseMoveEventHandler(ref short a, ref short b, ref float c, ref float d);
+	public delegate void __HLBBttn_MouseMoveEventHandler(ref short button, ref short shift, ref float x, ref float y);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_MouseUpEventHandler(ref short a, ref short b, ref float c, ref float d);
+	public delegate void __HLBBttn_MouseUpEventHandler(ref short button, ref short shift, ref float x, ref float y);
 	[ComVisible(false)]
 	public delegate void __HLBBttn_DropDownClickEventHandler();
 	[ComVisible(false)]
@@ -49,17 +49,17 @@ namespace HLBButton6
 	[ComVisible(false)]
 	public delegate void __HLBBttn_MouseLeaveEventHandler();
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLEDragDropEventHandler(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f);
+	public delegate void __HLBBttn_OLEDragDropEventHandler(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLEDragOverEventHandler(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g);
+	public delegate void __HLBBttn_OLEDragOverEventHandler(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLEGiveFeedbackEventHandler(ref int a, ref bool b);
+	public delegate void __HLBBttn_OLEGiveFeedbackEventHandler(ref int effect, ref bool defaultCursors);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLESetDataEventHandler(ref DataObject a, ref short b);
+	public delegate void __HLBBttn_OLESetDataEventHandler(ref DataObject data, ref short dataFormat);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLEStartDragEventHandler(ref DataObject a, ref int b);
+	public delegate void __HLBBttn_OLEStartDragEventHandler(ref DataObject data, ref int allowedEffects);
 	[ComVisible(false)]
-	public delegate void __HLBBttn_OLECompleteDragEventHandler(ref int a);
+	public delegate void __HLBBttn_OLECompleteDragEventHandler(ref int effect);
 
 	// The events of __HLBBttn as .NET events, one per delegate, named as the sink's methods. The
 	// runtime hands every += and -= on the control to the provider that ComEventInterface names.

@@ -59,34 +59,34 @@ namespace HLBButton6
 		/// Parameters are passed by ref so a handler's changes reach the control; with no handler
 		/// they return unchanged.
 		/// </summary>
-		public void KeyDown(ref short a, ref short b)
+		public void KeyDown(ref short keyCode, ref short shift)
 		{
-			if (m_KeyDownDelegate != null) { m_KeyDownDelegate(ref a, ref b); }
+			if (m_KeyDownDelegate != null) { m_KeyDownDelegate(ref keyCode, ref shift); }
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
-			if (m_KeyPressDelegate != null) { m_KeyPressDelegate(ref a); }
+			if (m_KeyPressDelegate != null) { m_KeyPressDelegate(ref keyAscii); }
 		}
 
-		public void KeyUp(ref short a, ref short b)
+		public void KeyUp(ref short keyCode, ref short shift)
 		{
-			if (m_KeyUpDelegate != null) { m_KeyUpDelegate(ref a, ref b); }
+			if (m_KeyUpDelegate != null) { m_KeyUpDelegate(ref keyCode, ref shift); }
 		}
 
-		public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+		public void MouseDown(ref short button, ref short shift, ref float x, ref float y)
 		{
-			if (m_MouseDownDelegate != null) { m_MouseDownDelegate(ref a, ref b, ref c, ref d); }
+			if (m_MouseDownDelegate != null) { m_MouseDownDelegate(ref button, ref shift, ref x, ref y); }
 		}
 
-		public void MouseMove(ref short a, ref short b, ref float c, ref float d)
+		public void MouseMove(ref short button, ref short shift, ref float x, ref float y)
 		{
-			if (m_MouseMoveDelegate != null) { m_MouseMoveDelegate(ref a, ref b, ref c, ref d); }
+			if (m_MouseMoveDelegate != null) { m_MouseMoveDelegate(ref button, ref shift, ref x, ref y); }
 		}
 
-		public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+		public void MouseUp(ref short button, ref short shift, ref float x, ref float y)
 		{
-			if (m_MouseUpDelegate != null) { m_MouseUpDelegate(ref a, ref b, ref c, ref d); }
+			if (m_MouseUpDelegate != null) { m_MouseUpDelegate(ref button, ref shift, ref x, ref y); }
 		}
 
 		public void DropDownClick()
@@ -108,41 +108,41 @@ namespace HLBButton6
 		/// The drag-and-drop arguments pass through by ref in the same order the interface declares
 		/// them, so a handler can change the values the control sees.
 		/// </summary>
-		public void OLEDragDrop(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f)
+		public void OLEDragDrop(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
 		{
-			if (m_OLEDragDropDelegate != null) { m_OLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f); }
+			if (m_OLEDragDropDelegate != null) { m_OLEDragDropDelegate(ref data, ref effect, ref button, ref shift, ref x, ref y); }
 		}
 
 		/// <summary>
 		/// Same as the drop relay, with one more by-ref short at the end.
 		/// </summary>
-		public void OLEDragOver(ref DataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g)
+		public void OLEDragOver(ref DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state)
 		{
-			if (m_OLEDragOverDelegate != null) { m_OLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g); }
+			if (m_OLEDragOverDelegate != null) { m_OLEDragOverDelegate(ref data, ref effect, ref button, ref shift, ref x, ref y, ref state); }
 		}
 
 		/// <summary>
 		/// The bool passed by ref lets a handler change the value the control receives; left
 		/// unchanged when no handler is set.
 		/// </summary>
-		public void OLEGiveFeedback(ref int a, ref bool b)
+		public void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
 		{
-			if (m_OLEGiveFeedbackDelegate != null) { m_OLEGiveFeedbackDelegate(ref a, ref b); }
+			if (m_OLEGiveFeedbackDelegate != null) { m_OLEGiveFeedbackDelegate(ref effect, ref defaultCursors); }
 		}
 
-		public void OLESetData(ref DataObject a, ref short b)
+		public void OLESetData(ref DataObject data, ref short dataFormat)
 		{
-			if (m_OLESetDataDelegate != null) { m_OLESetDataDelegate(ref a, ref b); }
+			if (m_OLESetDataDelegate != null) { m_OLESetDataDelegate(ref data, ref dataFormat); }
 		}
 
-		public void OLEStartDrag(ref DataObject a, ref int b)
+		public void OLEStartDrag(ref DataObject data, ref int allowedEffects)
 		{
-			if (m_OLEStartDragDelegate != null) { m_OLEStartDragDelegate(ref a, ref b); }
+			if (m_OLEStartDragDelegate != null) { m_OLEStartDragDelegate(ref data, ref allowedEffects); }
 		}
 
-		public void OLECompleteDrag(ref int a)
+		public void OLECompleteDrag(ref int effect)
 		{
-			if (m_OLECompleteDragDelegate != null) { m_OLECompleteDragDelegate(ref a); }
+			if (m_OLECompleteDragDelegate != null) { m_OLECompleteDragDelegate(ref effect); }
 		}
 
 		/// <summary>
