@@ -12,7 +12,7 @@ public class ControlTests
 	private readonly HLBBttnControl control = new HLBBttnControl();
 
 	[Fact]
-	public void Job1_CoClassAndEventSourceResolveToTheProjectsTypes()
+	public void CoClassAndEventSourceResolveToTheProjectsTypes()
 	{
 		var coClass = (CoClassAttribute)Attribute.GetCustomAttribute(typeof(IHlbButton), typeof(CoClassAttribute));
 		Assert.Equal(typeof(HLBBttnClass), coClass.CoClass);
@@ -25,7 +25,7 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void Job2_PropertiesSetThroughLegacyReadBackThroughV1()
+	public void PropertiesSetThroughLegacyReadBackThroughV1()
 	{
 		IHlbButtonLegacy legacy = control;
 		var font = new OleFont { Name = "Tahoma", Bold = true };
@@ -48,7 +48,7 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void Job3_MethodsReachTheControlAndEachLetFillsItsOwnPictureSlot()
+	public void MethodsReachTheControlAndEachLetFillsItsOwnPictureSlot()
 	{
 		IHlbButton button = control;
 		var pictures = new OlePicture[4];
@@ -69,7 +69,7 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void Job4_ClickReachesItsHandlerUntilRemoved()
+	public void ClickReachesItsHandlerUntilRemoved()
 	{
 		IHlbButton button = control;
 		int clicks = 0;
@@ -82,12 +82,12 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void Job5_KeyAndMouseHandlersChangeWhatTheControlSees()
+	public void KeyAndMouseHandlersChangeWhatTheControlSees()
 	{
 		IHlbButton button = control;
 		short seenKey = 0;
 		button.KeyPress += (ref short ascii) => { seenKey = ascii; ascii = (short)char.ToUpper((char)ascii); };
-		button.MouseDown += (ref short buttons, ref short shift, ref float x, ref float y) => { x += 1; };
+		button.MouseDown += (ref short mouseButton, ref short shift, ref float x, ref float y) => { x += 1; };
 		object[] key = control.Fire("KeyPress", (short)'a');
 		object[] mouse = control.Fire("MouseDown", (short)1, (short)0, 10f, 20f);
 		Assert.Equal((short)'a', seenKey);
@@ -96,19 +96,19 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void Job6_DragOverHandlerSetsTheEffect()
+	public void DragOverHandlerSetsTheEffect()
 	{
 		IHlbButton button = control;
 		var data = new DataObject();
 		DataObject seen = null;
-		button.OLEDragOver += (ref DataObject d, ref int effect, ref short b, ref short s, ref float x, ref float y, ref short state) => { seen = d; effect = 1; };
+		button.OLEDragOver += (ref DataObject dragged, ref int effect, ref short mouseButton, ref short shift, ref float x, ref float y, ref short state) => { seen = dragged; effect = 1; };
 		object[] args = control.Fire("OLEDragOver", data, 0, (short)1, (short)0, 5f, 6f, (short)2);
 		Assert.Same(data, seen);
 		Assert.Equal(1, args[1]);
 	}
 
 	[Fact]
-	public void Rules_HandlersAreAdvisedAndRemovedOneByOne()
+	public void HandlersAreAdvisedAndRemovedOneByOne()
 	{
 		IHlbButton button = control;
 		var ran = new List<string>();
